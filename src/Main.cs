@@ -39,6 +39,22 @@ namespace ASCOM.GarneNixTelescopeDriverTester
         ///////////////////////////////////////////////////////////////////////
         private void changeButtonStates(bool isConnected)
         {
+            buttonChoose.Enabled = !isConnected;
+            btDisonnect.Enabled = isConnected;
+            btPArk.Enabled = isConnected;
+            btUnpark.Enabled = isConnected;
+            btStartTrack.Enabled = isConnected;
+            btStopTrack.Enabled = isConnected;
+            btGetIsParked.Enabled = isConnected;
+            btGetIsTracking.Enabled = isConnected;
+            btGetIsSlewing.Enabled = isConnected;
+            btGetPosition.Enabled = isConnected;
+            btGetPierSide.Enabled = isConnected;
+            btStartEast.Enabled = isConnected;
+            btStartWest.Enabled = isConnected;
+            btStartNorth.Enabled = isConnected;
+            btStartSouth.Enabled = isConnected;
+            btStop.Enabled = isConnected;
         }
 
 
@@ -236,7 +252,7 @@ namespace ASCOM.GarneNixTelescopeDriverTester
                     isConnected = true;
 
                     // Setup of the GUI
-                    changeButtonStates(false);
+                    changeButtonStates(true);
 
                     labelStatusMessage.Text = "Connected to telescope.";
                     labelResponseParked.Text = "- Unknown -";
@@ -254,7 +270,7 @@ namespace ASCOM.GarneNixTelescopeDriverTester
                         isConnected = false;
 
                         // Setup of the GUI
-                        changeButtonStates(true);
+                        changeButtonStates(false);
 
                         labelStatusMessage.Text = "Disconnected from telescope.";
                         labelResponseParked.Text = "";

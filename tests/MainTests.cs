@@ -87,12 +87,28 @@ public class MainTests : IDisposable
     }
 
     [Fact]
+    public void DriverButtonsAreEnabledOnlyWhileConnectedAndChooseOnlyWhileNot()
+    {
+        Open(Simulator);
+        string[] driverButtons = { "btDisonnect", "btPArk", "btUnpark", "btStartTrack", "btStopTrack", "btGetIsParked", "btGetIsTracking",
+            "btGetIsSlewing", "btGetPosition", "btGetPierSide", "btStartEast", "btStartWest", "btStartNorth", "btStartSouth", "btStop" };
+        foreach (bool connected in new[] { false, true, false })
+        {
+            if (connected) Click("btConnect"); else Click("btDisonnect");
+            Assert.All(driverButtons, b => Assert.Equal(connected, Find(b).Enabled));
+            Assert.Equal(!connected, Find("buttonChoose").Enabled);
+            Assert.True(Find("btConnect").Enabled);
+        }
+    }
+
+    [Fact]
     public void ConnectToAnUnknownDriverShowsTheErrorAndStaysDisconnected()
     {
         Open("No.Such.Driver");
         Click("btConnect");
         Assert.StartsWith("Error by connect: ", Text("labelStatusMessage"));
         Assert.Contains("No.Such.Driver", Text("labelStatusMessage"));
+        Assert.False(Find("btPArk").Enabled);
     }
 
     [Fact]
