@@ -201,15 +201,15 @@ public class MainTests : IDisposable
     [Fact]
     public void ClosingDisconnectsAndTheNextStartShowsTheSavedDriver()
     {
-        Open("");
+        Settings.Default.DriverId = "";
         Settings.Default.Save();
+        Open(Simulator);
         Click("btConnect");
-        Settings.Default.DriverId = Simulator;
         Control status = Find("labelStatusMessage");
         main.Close();
         Assert.Equal("Disconnected from telescope.", status.Text);
         Settings.Default.Reload();
-        Open(Settings.Default.DriverId);
+        main = new Main();
         Assert.Equal(Simulator, Text("labelDriverId"));
     }
 }
