@@ -16,12 +16,11 @@ public class MainTests : IDisposable
     const string Simulator = "ASCOM.Simulator.Telescope";
     Main main;
 
-    Main Open(string driverId)
+    void Open(string driverId)
     {
         Settings.Default.DriverId = driverId;
         main = new Main();
         main.Show();
-        return main;
     }
 
     Control Find(string name) { return main.Controls.Find(name, true).Single(); }
