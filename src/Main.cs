@@ -269,6 +269,10 @@ namespace ASCOM.GarneNixTelescopeDriverTester
                         _telescope.Connected = false;
                         isConnected = false;
 
+                        // Release the driver, so the next connect uses the driver chosen then.
+                        _telescope.Dispose();
+                        _telescope = null;
+
                         // Setup of the GUI
                         changeButtonStates(false);
 
@@ -314,8 +318,8 @@ namespace ASCOM.GarneNixTelescopeDriverTester
         ///////////////////////////////////////////////////////////////////////
         private void btPark_Click(object sender, EventArgs e)
         {
-            // Every driver action checks isConnected first. _telescope may still be null before
-            // the first connect attempt.
+            // Every driver action checks isConnected first. _telescope may be null before
+            // the first connect attempt and after a disconnect.
             if (!isConnected) 			
 			{
 				labelStatusMessage.Text = "Not connected !";

@@ -6,7 +6,7 @@ using ASCOM.DeviceInterface;
 
 namespace ASCOM.DriverAccess
 {
-    public class Telescope
+    public class Telescope : IDisposable
     {
         const string SimulatorId = "ASCOM.Simulator.Telescope";
 
@@ -43,6 +43,7 @@ namespace ASCOM.DriverAccess
         }
 
         public bool Connected { get; set; }
+        public void Dispose() { Connected = false; }
         public bool AtPark { get; private set; }
         public bool Tracking { get; set; }
         public bool Slewing { get { return primaryRate != 0 || secondaryRate != 0; } }

@@ -108,6 +108,13 @@ public class MainTests : IDisposable
         Assert.StartsWith("Error by connect: ", Text("labelStatusMessage"));
         Assert.Contains("No.Such.Driver", Text("labelStatusMessage"));
         Assert.False(Find("btPArk").Enabled);
+
+        // After a disconnect, Connect uses the driver chosen since, not the one it used before.
+        Settings.Default.DriverId = Simulator;
+        Click("btConnect", "btDisonnect");
+        Settings.Default.DriverId = "No.Such.Driver";
+        Click("btConnect");
+        Assert.Contains("No.Such.Driver", Text("labelStatusMessage"));
     }
 
     [Fact]
