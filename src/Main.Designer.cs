@@ -25,9 +25,9 @@ namespace ASCOM.GarneNixTelescopeDriverTester
             this.labelDriverId = new System.Windows.Forms.Label();
             this.buttonChoose = new System.Windows.Forms.Button();
             this.btConnect = new System.Windows.Forms.Button();
-            this.btDisonnect = new System.Windows.Forms.Button();
+            this.btDisconnect = new System.Windows.Forms.Button();
             this.labelStatusMessage = new System.Windows.Forms.Label();
-            this.btPArk = new System.Windows.Forms.Button();
+            this.btPark = new System.Windows.Forms.Button();
             this.btUnpark = new System.Windows.Forms.Button();
             this.btStartTrack = new System.Windows.Forms.Button();
             this.btStopTrack = new System.Windows.Forms.Button();
@@ -100,17 +100,17 @@ namespace ASCOM.GarneNixTelescopeDriverTester
             this.btConnect.UseVisualStyleBackColor = true;
             this.btConnect.Click += new System.EventHandler(this.btConnect_Click);
             // 
-            // btDisonnect
+            // btDisconnect
             // 
-            this.btDisonnect.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btDisonnect.ForeColor = System.Drawing.Color.Red;
-            this.btDisonnect.Location = new System.Drawing.Point(140, 58);
-            this.btDisonnect.Name = "btDisonnect";
-            this.btDisonnect.Size = new System.Drawing.Size(85, 28);
-            this.btDisonnect.TabIndex = 5;
-            this.btDisonnect.Text = "Disconnect";
-            this.btDisonnect.UseVisualStyleBackColor = true;
-            this.btDisonnect.Click += new System.EventHandler(this.btDisconnect_Click);
+            this.btDisconnect.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btDisconnect.ForeColor = System.Drawing.Color.Red;
+            this.btDisconnect.Location = new System.Drawing.Point(140, 58);
+            this.btDisconnect.Name = "btDisconnect";
+            this.btDisconnect.Size = new System.Drawing.Size(85, 28);
+            this.btDisconnect.TabIndex = 5;
+            this.btDisconnect.Text = "Disconnect";
+            this.btDisconnect.UseVisualStyleBackColor = true;
+            this.btDisconnect.Click += new System.EventHandler(this.btDisconnect_Click);
             // 
             // labelStatusMessage
             // 
@@ -122,17 +122,17 @@ namespace ASCOM.GarneNixTelescopeDriverTester
             this.labelStatusMessage.TabIndex = 10;
             this.labelStatusMessage.Text = "Choose the driver, then press connect!";
             // 
-            // btPArk
+            // btPark
             // 
-            this.btPArk.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btPArk.ForeColor = System.Drawing.Color.Red;
-            this.btPArk.Location = new System.Drawing.Point(40, 110);
-            this.btPArk.Name = "btPArk";
-            this.btPArk.Size = new System.Drawing.Size(85, 28);
-            this.btPArk.TabIndex = 6;
-            this.btPArk.Text = "Park";
-            this.btPArk.UseVisualStyleBackColor = true;
-            this.btPArk.Click += new System.EventHandler(this.btPark_Click);
+            this.btPark.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btPark.ForeColor = System.Drawing.Color.Red;
+            this.btPark.Location = new System.Drawing.Point(40, 110);
+            this.btPark.Name = "btPark";
+            this.btPark.Size = new System.Drawing.Size(85, 28);
+            this.btPark.TabIndex = 6;
+            this.btPark.Text = "Park";
+            this.btPark.UseVisualStyleBackColor = true;
+            this.btPark.Click += new System.EventHandler(this.btPark_Click);
             // 
             // btUnpark
             // 
@@ -393,9 +393,9 @@ namespace ASCOM.GarneNixTelescopeDriverTester
             this.Controls.Add(this.labelDriverId);
             this.Controls.Add(this.buttonChoose);
             this.Controls.Add(this.btConnect);
-            this.Controls.Add(this.btDisonnect);
+            this.Controls.Add(this.btDisconnect);
             this.Controls.Add(this.labelStatusMessage);
-            this.Controls.Add(this.btPArk);
+            this.Controls.Add(this.btPark);
             this.Controls.Add(this.btUnpark);
             this.Controls.Add(this.btStartTrack);
             this.Controls.Add(this.btStopTrack);
@@ -436,9 +436,9 @@ namespace ASCOM.GarneNixTelescopeDriverTester
 		private System.Windows.Forms.Button buttonChoose;
 		private System.Windows.Forms.Label labelDriverId;
 		private System.Windows.Forms.Button btConnect;
-		private System.Windows.Forms.Button btDisonnect;
+		private System.Windows.Forms.Button btDisconnect;
 		private System.Windows.Forms.Label labelStatusMessage;
-		private System.Windows.Forms.Button btPArk;
+		private System.Windows.Forms.Button btPark;
 		private System.Windows.Forms.Button btUnpark;
 		private System.Windows.Forms.Button btStartTrack;
         private System.Windows.Forms.Button btStopTrack;

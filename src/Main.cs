@@ -40,8 +40,8 @@ namespace ASCOM.GarneNixTelescopeDriverTester
         private void changeButtonStates(bool isConnected)
         {
             buttonChoose.Enabled = !isConnected;
-            btDisonnect.Enabled = isConnected;
-            btPArk.Enabled = isConnected;
+            btDisconnect.Enabled = isConnected;
+            btPark.Enabled = isConnected;
             btUnpark.Enabled = isConnected;
             btStartTrack.Enabled = isConnected;
             btStopTrack.Enabled = isConnected;

@@ -74,7 +74,7 @@ public class MainTests : IDisposable
     {
         Open(Simulator);
         string[] answers = { "labelResponseParked", "labelResponseTracking", "labelResponseSlewing", "labelResponsePosition", "labelResponsePierSide" };
-        foreach (string disconnect in new[] { "btConnect", "btDisonnect" })
+        foreach (string disconnect in new[] { "btConnect", "btDisconnect" })
         {
             Click("btConnect");
             Assert.Equal("Connected to telescope.", Text("labelStatusMessage"));
@@ -89,11 +89,11 @@ public class MainTests : IDisposable
     public void DriverButtonsAreEnabledOnlyWhileConnectedAndChooseOnlyWhileNot()
     {
         Open(Simulator);
-        string[] driverButtons = { "btDisonnect", "btPArk", "btUnpark", "btStartTrack", "btStopTrack", "btGetIsParked", "btGetIsTracking",
+        string[] driverButtons = { "btDisconnect", "btPark", "btUnpark", "btStartTrack", "btStopTrack", "btGetIsParked", "btGetIsTracking",
             "btGetIsSlewing", "btGetPosition", "btGetPierSide", "btStartEast", "btStartWest", "btStartNorth", "btStartSouth", "btStop" };
         foreach (bool connected in new[] { false, true, false })
         {
-            if (connected) Click("btConnect"); else Click("btDisonnect");
+            if (connected) Click("btConnect"); else Click("btDisconnect");
             Assert.All(driverButtons, b => Assert.Equal(connected, Find(b).Enabled));
             Assert.Equal(!connected, Find("buttonChoose").Enabled);
             Assert.True(Find("btConnect").Enabled);
@@ -107,11 +107,11 @@ public class MainTests : IDisposable
         Click("btConnect");
         Assert.StartsWith("Error by connect: ", Text("labelStatusMessage"));
         Assert.Contains("No.Such.Driver", Text("labelStatusMessage"));
-        Assert.False(Find("btPArk").Enabled);
+        Assert.False(Find("btPark").Enabled);
 
         // After a disconnect, Connect uses the driver chosen since, not the one it used before.
         Settings.Default.DriverId = Simulator;
-        Click("btConnect", "btDisonnect");
+        Click("btConnect", "btDisconnect");
         Settings.Default.DriverId = "No.Such.Driver";
         Click("btConnect");
         Assert.Contains("No.Such.Driver", Text("labelStatusMessage"));
@@ -121,7 +121,7 @@ public class MainTests : IDisposable
     public void ParkAndUnpark()
     {
         Open(Simulator);
-        Click("btConnect", "btPArk", "btGetIsParked");
+        Click("btConnect", "btPark", "btGetIsParked");
         Assert.Equal("Parking the telescope.", Text("labelStatusMessage"));
         Assert.Equal("Yes", Text("labelResponseParked"));
         Click("btUnpark", "btGetIsParked");
